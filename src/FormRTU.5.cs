@@ -91,8 +91,8 @@ namespace appRTU
                     //Make the Mouse a Wait Mouse.
                     Cursor.Current = Cursors.WaitCursor;
 
-                    // Every listed port is tried in turn, and sPort is left at the last port
-                    // tried.
+                    // Ports are tried in turn until one identifies the unit; sPort is left at
+                    // that port.
                     foreach (string sPortTemp in SerialPort.GetPortNames())
                     {
                         //Detect if there is a device connected.  Proceed to open the port being scanned.
@@ -144,6 +144,7 @@ namespace appRTU
                                 bAlreadyIdentified = true;
                                 makeIdentificationPanel();
                             }
+                            break;
                         }
                     }
                     Cursor.Current = Cursors.Default;
@@ -250,7 +251,7 @@ namespace appRTU
                         {
                             if (iComando == 0)
                             {
-                                if (IEquipamento == 152)//This device identification number was defined by the client.
+                                if (cm.IEquipamento == 152)//This device identification number was defined by the client.
                                 {
                                     dCalibragem = cm.DCalibragem;
                                     sFirmwareVersion = cm.SVersaoFirmware;
