@@ -57,7 +57,10 @@ class Unit:
                 + [s['password'] & 0xFF, (s['password'] >> 8) & 0xFF] + version_bytes(s['software']))
 
     def answer(self, command, data):
-        """Returns the reply data for a request, or None when the unit keeps silent."""
+        """Returns the reply data for a request, or None when the unit keeps silent. The state
+        file is read again first, so that an edit to it shows in the next reply."""
+        with open(self.path) as f:
+            self.s = json.load(f)
         s = self.s
         ack = [s['equipment']]
         if command == 0:
