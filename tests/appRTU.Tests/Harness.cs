@@ -47,8 +47,15 @@ namespace appRTU.Tests
             }
         }
 
-        public static T Run<T>(Func<T> f) { return (T)Marshal.Invoke(f); }
-        public static void Do(Action a) { Marshal.Invoke(a); }
+        /// <summary>Runs on the UI thread; fails rather than hangs when a modal window blocks it.</summary>
+        public static T Run<T>(Func<T> f)
+        {
+            IAsyncResult r = Marshal.BeginInvoke(f);
+            if (!r.AsyncWaitHandle.WaitOne(60000)) throw new TimeoutException("the UI thread is blocked");
+            return (T)Marshal.EndInvoke(r);
+        }
+
+        public static void Do(Action a) { Run(() => { a(); return 0; }); }
         public static void Post(Action a) { Marshal.BeginInvoke(a); }
 
         public static void WaitFor(Func<bool> condition, string what, int ms = 20000)
@@ -152,15 +159,15 @@ namespace appRTU.Tests
     /// <summary>The unit stand-in (stubs/device/rtu_device.py) on /dev/ttyUSB0, with its own state file.</summary>
     sealed class Unit : IDisposable
     {
-        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Unit).Assembly.Location), "..", "..", "..", "..", "..", "stubs"));
         public readonly string State = Path.Combine(Path.GetTempPath(), "rtu-unit-" + Guid.NewGuid().ToString("N") + ".json");
         Process process;
         public string Log = "";
 
-        public Unit()
+        public Unit(bool start = true)
         {
             File.Copy(Path.Combine(Stubs, "device", "rtu_device.json"), State);
-            Start();
+            if (start) Start();
         }
 
         public void Start()
