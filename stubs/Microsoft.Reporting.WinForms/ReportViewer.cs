@@ -38,6 +38,7 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             txtReport.Text = localReport.Render();
+            txtReport.Select(0, 0);
         }
     }
 
