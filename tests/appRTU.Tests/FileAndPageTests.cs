@@ -52,8 +52,6 @@ namespace appRTU.Tests
                     Assert.True(app.Control<GroupBox>("gpbETH").Enabled);
                     Assert.Equal(254m, app.Control<NumericUpDown>("nudDefaultGateway04").Value);
                 });
-                // Device address 0 turns the address off, and the page says so.
-                Assert.True(Ui.Run(() => app.Control<Label>("lblERSOff").Visible));
             }
         }
 
@@ -161,6 +159,18 @@ namespace appRTU.Tests
                     Assert.True(app.Control<GroupBox>("gpbETH").Enabled);
                     Assert.False(app.Control<GroupBox>("gpbSRL").Enabled);
                 });
+            }
+        }
+
+        [Fact]
+        public void DeviceAddressZeroShowsTheOffLabel()
+        {
+            using (App app = new App())
+            {
+                Ui.Do(() => app.Control<NumericUpDown>("nudERS").Value = 0);
+                Assert.True(Ui.Run(() => app.Control<Label>("lblERSOff").Visible));
+                Ui.Do(() => app.Control<NumericUpDown>("nudERS").Value = 5);
+                Assert.False(Ui.Run(() => app.Control<Label>("lblERSOff").Visible));
             }
         }
 
