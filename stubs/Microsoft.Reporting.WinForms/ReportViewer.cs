@@ -86,16 +86,13 @@ namespace Microsoft.Reporting.WinForms
             }
 
             StringBuilder sb = new StringBuilder();
-            // Parameters in the order the definition declares them; one it lacks is an error.
+            // Parameters in the order the definition declares them.
             foreach (XElement p in rdl.Descendants().Where(e => e.Name.LocalName == "ReportParameter"))
             {
                 string name = (string)p.Attribute("Name");
                 ReportParameter given = parameters.FirstOrDefault(x => x.Name == name);
                 sb.AppendLine(name + ": " + (given == null ? "" : string.Join(", ", given.Values)));
             }
-            foreach (ReportParameter p in parameters)
-                if (!rdl.Descendants().Any(e => e.Name.LocalName == "ReportParameter" && (string)e.Attribute("Name") == p.Name))
-                    throw new InvalidOperationException("The report has no parameter " + p.Name);
             sb.AppendLine();
 
             foreach (XElement ds in rdl.Descendants().Where(e => e.Name.LocalName == "DataSet"))

@@ -110,11 +110,6 @@ namespace appRTU.Tests
         }
 
         public static T Get<T>(object o, string field) { return (T)Get(o, field); }
-
-        public static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
     }
 
     /// <summary>
