@@ -80,9 +80,7 @@ namespace appRTU
                 if (col[i].GetType() == typeof(System.Windows.Forms.ToolStripSeparator))
                     continue;
 
-                // Every item other than a separator must be a ToolStripMenuItem; any other item
-                // type makes this cast throw.
-                ToolStripMenuItem item = (ToolStripMenuItem)col[i];
+                ToolStripItem item = col[i];
                 if (item.GetType() == typeof(ToolStripMenuItem))
                 {
                     ToolStripMenuItem menuitem = (ToolStripMenuItem)item;
@@ -99,9 +97,7 @@ namespace appRTU
                 if (col[i].GetType() == typeof(System.Windows.Forms.ToolStripSeparator))
                     continue;
 
-                // Toolbars may hold only buttons and separators; any other item makes this cast
-                // throw.
-                ToolStripButton item = (ToolStripButton)col[i];
+                ToolStripItem item = col[i];
 
                 res.ApplyResources(item, item.Name, lang);
             }

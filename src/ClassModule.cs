@@ -305,12 +305,18 @@ namespace appRTU
                         iNumeroSerie = Convert.ToInt32(sSerieBin, 2);
 
                         int iAno;
-                        // The year byte is appended as decimal text: 23 gives 2023, but 5 gives
-                        // "205", i.e. year 205. A day or month byte out of range makes DateTime
-                        // throw.
-                        iAno = Convert.ToInt16("20" + Convert.ToString(buffer[9]));
-                        dCalibragem = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
-                        dFabricacao = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
+                        // The year byte counts from 2000: 23 gives 2023 and 5 gives 2005. A day or
+                        // month byte out of range, as line noise gives, refuses the reply.
+                        iAno = 2000 + buffer[9];
+                        try
+                        {
+                            dCalibragem = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
+                            dFabricacao = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
+                        }
+                        catch (ArgumentOutOfRangeException)
+                        {
+                            return iRetorno;
+                        }
                         iModoTransmissao = Convert.ToInt16(buffer[10]);
 
                         // Bytes print in hex, so 0x01 and 0x10 give "1.10".
@@ -483,9 +489,9 @@ namespace appRTU
                 bNumber[0] = Convert.ToByte(byteTX[i]);
                 sp.Write(bNumber, 0, 1);
 
-                // Sending stops at the first 0x80, so a command or position of 0x80 ends the frame
-                // early. Returns 1 once an end byte has been written.
-                if (byteTX[i] == 0x80)
+                // Sending stops after the end byte at index 5, whatever the bytes before it hold.
+                // Returns 1 once it has been written.
+                if (i == 5)
                 {
                     iRetorno = 1;
                     break;

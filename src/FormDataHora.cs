@@ -160,24 +160,27 @@ namespace appRTU
             else if (dtValues.Rows.Count > 0)
                 dtValues.Rows.Clear();
 
+            // One reading of the clock, so every field comes from the same instant.
+            DateTime dAgora = DateTime.Now;
+
             // Row order is the frame order: day, month, two-digit year, hour, minute, second,
             // weekday. With no decimals and no offset, each byte is the value itself, e.g. minute
             // 45 gives "00101101".
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Day.ToString()), 0000, 000, dtValues));// Colocar a data
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Day.ToString()), 0000, 000, dtValues));// Colocar a data
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Month.ToString()), 0000, 000, dtValues));// Colocar o mês
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Month.ToString()), 0000, 000, dtValues));// Colocar o mês
 
             // 2024 gives "24".
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Year.ToString().Substring(2, 2)), 0000, 000, dtValues));// Colocar o ano
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Year.ToString().Substring(2, 2)), 0000, 000, dtValues));// Colocar o ano
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Hour.ToString()), 0000, 000, dtValues));// Colocar a hora
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Hour.ToString()), 0000, 000, dtValues));// Colocar a hora
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Minute.ToString()), 0000, 000, dtValues));// Colocar o minuto
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Minute.ToString()), 0000, 000, dtValues));// Colocar o minuto
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(DateTime.Now.Second.ToString()), 0000, 000, dtValues));// Colocar o segundo
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Second.ToString()), 0000, 000, dtValues));// Colocar o segundo
 
             // Formatted with pt-BR explicitly so the key matches whatever the UI culture is.
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dicDayOfWeek[String.Format(new CultureInfo("pt-BR"), "{0:ddd}", DateTime.Now)].ToString()), 0000, 000, dtValues));// Colocar o dia da semana
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dicDayOfWeek[String.Format(new CultureInfo("pt-BR"), "{0:ddd}", dAgora)].ToString()), 0000, 000, dtValues));// Colocar o dia da semana
 
         }
 

@@ -306,6 +306,7 @@ namespace appRTU
                 return;
             
             Cursor.Current = Cursors.WaitCursor;
+            TextWriter tw = null;
             try
             {
                 // Three packages are sent, in the fixed order given by the switch below.
@@ -315,7 +316,7 @@ namespace appRTU
 
                 string sPath = readRegistry("Path") + "\\RTU\\RTUTxView.txt";
                 File.WriteAllText(sPath, string.Empty);
-                TextWriter tw = new StreamWriter(sPath, true);
+                tw = new StreamWriter(sPath, true);
 
                 int iVerifySendCount = 1;
                 listDataToRead01.Clear();
@@ -458,8 +459,10 @@ namespace appRTU
             finally
             {
                 // This runs on every exit, including exceptions, so the cursor is restored and the
-                // port released.
+                // report and the port released.
                 Cursor.Current = Cursors.Default;
+                if (tw != null)
+                    tw.Close();
                 if (mySerialPort.IsOpen)
                     mySerialPort.Close();
             }

@@ -349,6 +349,7 @@ namespace appRTU
             fPasswordChange.SPassword = sPasswordReminder;
 
             fPasswordChange.ShowDialog();
+            fPasswordChange.Dispose();
             if (fPasswordChange.DialogResult == DialogResult.OK)
             {
                 // Configuracao de Equipamento Primario
@@ -365,8 +366,7 @@ namespace appRTU
 
 
                 // Up to three attempts; the loop leaves early only when a valid reply with three
-                // items arrives. A failed open or write ends the handler at once without a
-                // message.
+                // items arrives. A failed open or write ends the handler at once with a message.
                 for (int i = 0; i < 3; i++)
                 {
                     // The whole 250-byte buffer is cleared on each try so no stale bytes from an
@@ -399,8 +399,9 @@ namespace appRTU
                             mySerialPort.Write(bNumber, 0, 1);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(mTR("Erro") + ": " + ex.Message, mTR("Atencao"), MessageBoxButtons.OK);
                         return;
                     }
 
@@ -529,6 +530,7 @@ namespace appRTU
                 {
                     string sm = mTR("Corrompido") + i.ToString();
                     MessageBox.Show(sm, mTR("Atencao"), MessageBoxButtons.OK);
+                    bOpacity = true;
                     return;
                 }
 
@@ -569,6 +571,7 @@ namespace appRTU
                 {
                     string sm = mTR("Corrompido") + i.ToString();
                     MessageBox.Show(sm, mTR("Atencao"), MessageBoxButtons.OK);
+                    bOpacity = true;
                     return;
                 }
 
@@ -609,6 +612,7 @@ namespace appRTU
                 {
                     string sm = mTR("Corrompido") + i.ToString();
                     MessageBox.Show(sm, mTR("Atencao"), MessageBoxButtons.OK);
+                    bOpacity = true;
                     return;
                 }
 

@@ -22,10 +22,8 @@ namespace appRTU
             if (!Directory.Exists(readRegistry("Path") + @"\RTU")) Directory.CreateDirectory(readRegistry("Path") + @"\RTU");
             saveFileDialog.InitialDirectory = readRegistry("Path") + @"\RTU";
 
-            // Builds a yyMMdd-style stamp by slicing DateTime.Now.ToString(), so it assumes the
-            // current culture formats dates as dd/MM/yyyy; under another short-date pattern the
-            // slices pick wrong characters, e.g. "12/31/2024 10:00:00" gives "203112".
-            string sDateHour = DateTime.Now.ToString().Substring(8, 2) + DateTime.Now.ToString().Substring(3, 2) + DateTime.Now.ToString().Substring(0, 2);
+            // A yyMMdd stamp, whatever the culture's short-date pattern.
+            string sDateHour = DateTime.Now.ToString("yyMMdd");
             saveFileDialog.FileName = "AD" + sDateHour + ".RTU";
             
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
@@ -205,7 +203,7 @@ namespace appRTU
             if (!Directory.Exists(readRegistry("Path") + @"\RTU")) Directory.CreateDirectory(readRegistry("Path") + @"\RTU");
             saveFileDialog.InitialDirectory = readRegistry("Path") + @"\RTU";
 
-            string sDateHour = DateTime.Now.ToString().Substring(8, 2) + DateTime.Now.ToString().Substring(3, 2) + DateTime.Now.ToString().Substring(0, 2);
+            string sDateHour = DateTime.Now.ToString("yyMMdd");
             saveFileDialog.FileName = "LP" + sDateHour + ".RTU";
             
             // Function codes whose values are gathered in this order; the order sets the line
@@ -219,14 +217,15 @@ namespace appRTU
                     File.WriteAllText(saveFileDialog.FileName, string.Empty);
 
                     // When iModoExecucao is 0, fixed placeholder identification values are written
-                    // instead of the values read from the device.
+                    // instead of the values read from the device; the software version is that of
+                    // the default values' layout, so the file opens again.
                     if (iModoExecucao == 0)
                     {
                         iEquipamento = 152;
                         dCalibragem = DateTime.Now;
                         sFirmwareVersion = "1.0";
                         sHardwareVersion = "1.0";
-                        sSoftwareVersion = "1.0";
+                        sSoftwareVersion = "1.10";
                         iNumeroSerie = 0;
                     }
 
@@ -248,8 +247,7 @@ namespace appRTU
                     file.Write(0 + "\r\n");
                     file.Write(0 + "\r\n");
                     // Line 9 holds the version string that miFileOpen_Click checks against "1.01"
-                    // and "1.10" to find the block boundaries; a "1.0" written by the placeholder
-                    // branch matches neither.
+                    // and "1.10" to find the block boundaries.
                     file.Write(sSoftwareVersion + "\r\n");
 
                     for (int i = 0; i < listFunctions.Length; i++)

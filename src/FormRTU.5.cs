@@ -222,8 +222,9 @@ namespace appRTU
                         }
                         catch
                         {
-                            // If the buffer size cannot be read, the current status is returned at
-                            // once and the port is left as it is.
+                            // If the buffer size cannot be read, the port is closed and the current
+                            // status is returned at once.
+                            if (mySerialPort.IsOpen) mySerialPort.Close();
                             return TemonovoStatusDeRetorno;
                         }
 
@@ -334,6 +335,7 @@ namespace appRTU
             }
             catch
             {
+                if (mySerialPort.IsOpen) mySerialPort.Close();
             }
             return TemonovoStatusDeRetorno;
         }

@@ -54,6 +54,7 @@ namespace appRTU
                     // OpenSubKey without the writable flag gives a read-only handle, so the key is
                     // reopened with CreateSubKey before values are written. Only the missing
                     // values get defaults, and values already there are kept.
+                    key.Close();
                     key = Registry.CurrentUser.CreateSubKey(keyName);
 
                     if (slIncompleto.IndexOf("Path") != -1)
@@ -306,6 +307,7 @@ namespace appRTU
             fDataHora.SVersao = sFirmwareVersion;
 
             DialogResult dr = fDataHora.ShowDialog();
+            fDataHora.Dispose();
         }
 
         // Moddifies Data 

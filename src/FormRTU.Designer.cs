@@ -2077,7 +2077,7 @@ namespace appRTU
             resources.ApplyResources(this.nudCommunicationPort, "nudCommunicationPort");
             this.nudCommunicationPort.ForeColor = System.Drawing.Color.White;
             this.nudCommunicationPort.Maximum = new decimal(new int[] {
-            99999,
+            65535,
             0,
             0,
             0});

@@ -79,6 +79,7 @@ namespace appRTU.Tests
                     app.Control<NumericUpDown>("nudOF7_S2").Value = -12;
                     app.Control<NumericUpDown>("nudFLEC_MaxS3").Value = 4321;
                     app.Control<NumericUpDown>("nudERS").Value = 42;
+                    app.Control<NumericUpDown>("nudCommunicationPort").Value = 8080;
                 });
                 string path = Path.Combine(app.Folder, "saved.RTU");
                 Ui.Post(() => app.Control<ToolStripMenuItem>("miFileSave").PerformClick());
@@ -86,15 +87,27 @@ namespace appRTU.Tests
                 Assert.Contains("saved.RTU", Ui.AnswerMessage());
 
                 string[] lines = File.ReadAllLines(path);
-                // Offline, the header holds the placeholder identity, and version 1.0 has no
-                // TCP port and no Ethernet fields: 10 + 16 + 8 + 14 lines.
-                Assert.Equal(48, lines.Length);
+                // Offline, the header holds the placeholder identity in the 1.10 layout of the
+                // defaults: 10 + 16 + 9 + 27 lines.
+                Assert.Equal(62, lines.Length);
                 Assert.Equal("152", lines[0]);
-                Assert.Equal("1.0", lines[9]);
+                Assert.Equal("1.10", lines[9]);
                 Assert.Equal("988", lines[11]);
                 Assert.Equal("4321", lines[28]);
-                Assert.Equal("42", lines[34]);
-                Assert.Equal("3", lines[36]);
+                Assert.Equal("8080", lines[34]);
+                Assert.Equal("42", lines[35]);
+                Assert.Equal("3", lines[37]);
+
+                // The saved file opens again into the pages.
+                Ui.Do(() =>
+                {
+                    app.Control<NumericUpDown>("nudOF7_S2").Value = 0;
+                    app.Control<NumericUpDown>("nudCommunicationPort").Value = 502;
+                });
+                Open(app, path);
+                Assert.Equal("     Configuração recebida com sucesso.", Ui.AnswerMessage());
+                Assert.Equal(-12m, Ui.Run(() => app.Control<NumericUpDown>("nudOF7_S2").Value));
+                Assert.Equal(8080m, Ui.Run(() => app.Control<NumericUpDown>("nudCommunicationPort").Value));
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO.Ports;
 using System.Linq;
 using Xunit;
 
@@ -44,9 +45,30 @@ namespace appRTU.Tests
             bad[29] ^= 1;
             Assert.Equal(0, cm.VerificaPacote(bad, 210, bad.Length));
 
+            byte[] badMonth = (byte[])Identity.Clone();
+            badMonth[8] = 13;
+            Assert.Equal(0, cm.VerificaPacote(badMonth, 210, badMonth.Length));
+
             int[] empty = { 210, 106, 0 };
             byte[] noData = { 210, 106, 0, (byte)cm.CalcCRC(empty, 3), 128 };
             Assert.Equal(0, cm.VerificaPacote(noData, 210, noData.Length));
+        }
+
+        [Fact]
+        public void ARequestWhoseCrcIsTheEndByteIsSentWhole()
+        {
+            using (Unit unit = new Unit())
+            using (SerialPort sp = new SerialPort("/dev/ttyUSB0"))
+            {
+                // The CRC of 200, 0, 1, 4 is 0x80, the end byte's value.
+                ClassModule cm = new ClassModule();
+                Assert.Equal(1, cm.DetectaIDProdutoComRetorno(sp, 300, 0, 4));
+                Assert.Equal(31, sp.BytesToRead);
+                byte[] reply = new byte[31];
+                sp.Read(reply, 0, reply.Length);
+                Assert.Equal(1, cm.VerificaPacote(reply, 210, reply.Length));
+                Assert.Equal(152, cm.IEquipamento);
+            }
         }
 
         [Fact]
