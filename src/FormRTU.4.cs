@@ -22,7 +22,6 @@ namespace appRTU
             if (!Directory.Exists(readRegistry("Path") + @"\RTU")) Directory.CreateDirectory(readRegistry("Path") + @"\RTU");
             saveFileDialog.InitialDirectory = readRegistry("Path") + @"\RTU";
 
-            // A yyMMdd stamp, whatever the culture's short-date pattern.
             string sDateHour = DateTime.Now.ToString("yyMMdd");
             saveFileDialog.FileName = "AD" + sDateHour + ".RTU";
             
