@@ -247,14 +247,13 @@ namespace appRTU
                 btnPage01.Size = new Size(181, 40);
                 btnPage01.BackColor = Color.FromArgb(240, 240, 240);
                 doResetColor();
-                // The ToString result is never used; the call only fails if the control name is
-                // not found.
-                string sCon = GetControlByName("btnPage01").ToString();
+                // Called for what it does: it frames the button and sets iWhatButton.
+                GetControlByName("btnPage01");
             }
         }
         private void btnPage01_MouseEnter(object sender, EventArgs e)
         {
-            string sName01 = GetControlByName("btnPage01").Name.ToString();
+            GetControlByName("btnPage01");
         }
         private void btnPage01_MouseLeave(object sender, EventArgs e)
         {
@@ -269,12 +268,12 @@ namespace appRTU
                 btnPage02.Size = new Size(181, 40);
                 btnPage02.BackColor = Color.FromArgb(240, 240, 240);
                 doResetColor();
-                string sCon = GetControlByName("btnPage02").ToString();
+                GetControlByName("btnPage02");
             }
         }
         private void btnPage02_MouseEnter(object sender, EventArgs e)
         {
-            string sName02 = GetControlByName("btnPage02").Name.ToString();
+            GetControlByName("btnPage02");
         }
         private void btnPage02_MouseLeave(object sender, EventArgs e)
         {
@@ -289,12 +288,12 @@ namespace appRTU
                 btnPage03.Size = new Size(181, 40);
                 btnPage03.BackColor = Color.FromArgb(240, 240, 240);
                 doResetColor();
-                string sCon = GetControlByName("btnPage03").ToString();
+                GetControlByName("btnPage03");
             }
         }
         private void btnPage03_MouseEnter(object sender, EventArgs e)
         {
-            string sName03 = GetControlByName("btnPage03").Name.ToString();
+            GetControlByName("btnPage03");
         }
         private void btnPage03_MouseLeave(object sender, EventArgs e)
         {
@@ -309,13 +308,13 @@ namespace appRTU
                 btnPage04.Size = new Size(181, 40);
                 btnPage04.BackColor = Color.FromArgb(240, 240, 240);
                 doResetColor();
-                string sCon = GetControlByName("btnPage04").ToString();
+                GetControlByName("btnPage04");
             }
         }
 
         private void btnPage04_MouseEnter(object sender, EventArgs e)
         {
-            string sName04 = GetControlByName("btnPage04").Name.ToString();
+            GetControlByName("btnPage04");
         }
 
         private void btnPage04_MouseLeave(object sender, EventArgs e)
@@ -331,12 +330,12 @@ namespace appRTU
                 btnPage05.Size = new Size(181, 40);
                 btnPage05.BackColor = Color.FromArgb(240, 240, 240);
                 doResetColor();
-                string sCon = GetControlByName("btnPage05").ToString();
+                GetControlByName("btnPage05");
             }
         }
         private void btnPage05_MouseEnter(object sender, EventArgs e)
         {
-            string sName05 = GetControlByName("btnPage05").Name.ToString();
+            GetControlByName("btnPage05");
         }
         private void btnPage05_MouseLeave(object sender, EventArgs e)
         {

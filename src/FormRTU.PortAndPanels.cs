@@ -29,9 +29,6 @@ namespace appRTU
                 //Prevents operator from moving on without selecting a port.
                 if (bAlreadyIdentified && SerialPort.GetPortNames().Contains(sPort)) return;
 
-                //Name of component that invoked this parameter.
-                string sNameOfComponentInvoked = sender.GetType().ToString();
-
                 //If the number of ports changed or if it comes from the connection button, restart process.
                 if (iNrPorts != SerialPort.GetPortNames().Length ||
                    (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name.ToString() == "btnRX")

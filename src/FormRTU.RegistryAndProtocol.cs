@@ -306,7 +306,7 @@ namespace appRTU
             fDataHora.IEquipamento = iEquipamento;
             fDataHora.SVersao = sFirmwareVersion;
 
-            DialogResult dr = fDataHora.ShowDialog();
+            fDataHora.ShowDialog();
             fDataHora.Dispose();
         }
 
@@ -315,17 +315,10 @@ namespace appRTU
         {
             List<String> slFrameStreaming = new List<String>();
             List<int> inumber = new List<int>();
-            List<int> inumberBinary = new List<int>();
 
             int k = 3;
             for (; k < buffer[2] + 3; k++)
                 inumber.Add((int)buffer[k]);
-
-            inumberBinary = new List<int>();
-            for (int i = 3; i < buffer.Length - 5; i++)
-            {
-                inumberBinary.Add((int)buffer[i]);
-            }
 
             if (iNLines == 1)
             {

@@ -228,7 +228,6 @@ namespace appRTU
             // before it is read.
             if (!Directory.Exists(readRegistry("Path")))
             {
-                string asd = readRegistry("Path");
                 Directory.CreateDirectory(readRegistry("Path"));
             }
             tsslblVersion.Text = mTR("VersaoSoftware") + PublishVersion;
@@ -354,8 +353,7 @@ namespace appRTU
                 
                     // The sender string tells btnRX_Click where the data comes from; "RX:SERIAL"
                     // here and "File" in the default-values path pick different branches there.
-                    object o = "RX:SERIAL";
-                    btnRX_Click(o, null);        
+                    btnRX_Click("RX:SERIAL", null);
             }
             if (iModoExecucao == 0)
             {
@@ -409,8 +407,7 @@ namespace appRTU
                         bVerifyPack[3] = true;
                         if (CheckTheIdentification() == 1)
                         {
-                            object o = "File";
-                            btnRX_Click(o, null);
+                            btnRX_Click("File", null);
                         }
                     }
                     catch (Exception exc)
