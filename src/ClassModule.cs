@@ -210,7 +210,7 @@ namespace appRTU
             for (int i = 0; i < lListDados.Count; i++)
             {
                 // Eight binary digits always fit a byte, e.g. "00101101" gives 45.
-                byteTX[i + NByteTemp] = (Convert.ToByte(Convert.ToInt32((lListDados[i]), 2)));
+                byteTX[i + NByteTemp] = Convert.ToByte(Convert.ToInt32(lListDados[i], 2));
                 dadosCRC[i + NByteTemp] = Convert.ToInt32(lListDados[i], 2);
             }
 
@@ -297,9 +297,9 @@ namespace appRTU
                         //Ler o número de série
                         String sSerieBin;
 
-                        sSerieBin = Convert.ToString(Convert.ToInt16(buffer[4]), 2).PadLeft(8, '0');
-                        sSerieBin = sSerieBin + Convert.ToString(Convert.ToInt16(buffer[5]), 2).PadLeft(8, '0');
-                        sSerieBin = sSerieBin + Convert.ToString(Convert.ToInt16(buffer[6]), 2).PadLeft(8, '0');
+                        sSerieBin = Convert.ToString(buffer[4], 2).PadLeft(8, '0');
+                        sSerieBin = sSerieBin + Convert.ToString(buffer[5], 2).PadLeft(8, '0');
+                        sSerieBin = sSerieBin + Convert.ToString(buffer[6], 2).PadLeft(8, '0');
                         // Three bytes, high first, form a 24-bit serial number, e.g. 0x01 0x02
                         // 0x03 gives 66051.
                         iNumeroSerie = Convert.ToInt32(sSerieBin, 2);
@@ -310,14 +310,14 @@ namespace appRTU
                         iAno = 2000 + buffer[9];
                         try
                         {
-                            dCalibragem = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
-                            dFabricacao = new DateTime(iAno, (int)buffer[8], (int)buffer[7], 00, 00, 00);
+                            dCalibragem = new DateTime(iAno, buffer[8], buffer[7], 00, 00, 00);
+                            dFabricacao = new DateTime(iAno, buffer[8], buffer[7], 00, 00, 00);
                         }
                         catch (ArgumentOutOfRangeException)
                         {
                             return iRetorno;
                         }
-                        iModoTransmissao = Convert.ToInt16(buffer[10]);
+                        iModoTransmissao = buffer[10];
 
                         // Bytes print in hex, so 0x01 and 0x10 give "1.10".
                         sVersaoHardware = buffer[11].ToString("X") + "." + buffer[12].ToString("X2");
@@ -328,17 +328,17 @@ namespace appRTU
                         {
                             // Each byte adds its decimal text without padding, so the code's
                             // length varies with the byte values.
-                            sProductCode = Convert.ToInt16(buffer[15]).ToString();
-                            sProductCode = sProductCode + Convert.ToInt16(buffer[16]).ToString();
-                            sProductCode = sProductCode + Convert.ToInt16(buffer[17]).ToString();
-                            sProductCode = sProductCode + Convert.ToInt16(buffer[18]).ToString();
-                            sProductCode = sProductCode + Convert.ToInt16(buffer[19]).ToString();
-                            sProductCode = sProductCode + Convert.ToInt16(buffer[20]).ToString();
+                            sProductCode = buffer[15].ToString();
+                            sProductCode = sProductCode + buffer[16].ToString();
+                            sProductCode = sProductCode + buffer[17].ToString();
+                            sProductCode = sProductCode + buffer[18].ToString();
+                            sProductCode = sProductCode + buffer[19].ToString();
+                            sProductCode = sProductCode + buffer[20].ToString();
 
-                            iArrayOpcoes[6] = Convert.ToInt16(buffer[21]);
-                            iArrayOpcoes[7] = Convert.ToInt16(buffer[22]);
-                            iArrayOpcoes[8] = Convert.ToInt16(buffer[23]);
-                            iArrayOpcoes[9] = Convert.ToInt16(buffer[24]);
+                            iArrayOpcoes[6] = buffer[21];
+                            iArrayOpcoes[7] = buffer[22];
+                            iArrayOpcoes[8] = buffer[23];
+                            iArrayOpcoes[9] = buffer[24];
 
                             // Byte 25 is the low byte and byte 26 the high one: 0x34 and 0x12 give
                             // 4660.
@@ -352,16 +352,16 @@ namespace appRTU
                     {
                         // Each status word is little-endian, taken from bytes 6..25: 0x10 at 6 and
                         // 0x27 at 7 give 10000.
-                        iArrayStatus[0] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[7]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[6]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[1] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[9]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[8]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[2] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[11]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[10]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[3] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[13]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[12]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[4] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[15]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[14]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[5] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[17]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[16]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[6] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[19]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[18]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[7] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[21]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[20]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[8] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[23]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[22]), 2).PadLeft(8, '0')), 2);
-                        iArrayStatus[9] = Convert.ToInt32((Convert.ToString(Convert.ToInt16(buffer[25]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(buffer[24]), 2).PadLeft(8, '0')), 2);
+                        iArrayStatus[0] = Convert.ToInt32(Convert.ToString(buffer[7], 2).PadLeft(8, '0') + Convert.ToString(buffer[6], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[1] = Convert.ToInt32(Convert.ToString(buffer[9], 2).PadLeft(8, '0') + Convert.ToString(buffer[8], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[2] = Convert.ToInt32(Convert.ToString(buffer[11], 2).PadLeft(8, '0') + Convert.ToString(buffer[10], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[3] = Convert.ToInt32(Convert.ToString(buffer[13], 2).PadLeft(8, '0') + Convert.ToString(buffer[12], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[4] = Convert.ToInt32(Convert.ToString(buffer[15], 2).PadLeft(8, '0') + Convert.ToString(buffer[14], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[5] = Convert.ToInt32(Convert.ToString(buffer[17], 2).PadLeft(8, '0') + Convert.ToString(buffer[16], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[6] = Convert.ToInt32(Convert.ToString(buffer[19], 2).PadLeft(8, '0') + Convert.ToString(buffer[18], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[7] = Convert.ToInt32(Convert.ToString(buffer[21], 2).PadLeft(8, '0') + Convert.ToString(buffer[20], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[8] = Convert.ToInt32(Convert.ToString(buffer[23], 2).PadLeft(8, '0') + Convert.ToString(buffer[22], 2).PadLeft(8, '0'), 2);
+                        iArrayStatus[9] = Convert.ToInt32(Convert.ToString(buffer[25], 2).PadLeft(8, '0') + Convert.ToString(buffer[24], 2).PadLeft(8, '0'), 2);
                     }
 
                     break;
@@ -449,7 +449,7 @@ namespace appRTU
             string sBinary = Convert.ToString(iTXValue, 2).PadLeft(8, '0');
             // The row is not yet in the table, so IDs run 1, 2, 3 only if each row is added before
             // the next one is built.
-            drNewRow[0] = Convert.ToInt32(dtValues.Rows.Count) + 1;
+            drNewRow[0] = dtValues.Rows.Count + 1;
             drNewRow[1] = dbValue.ToString();
             drNewRow[2] = iPlus1000;
             drNewRow[3] = iDecimalPlaces;

@@ -166,21 +166,21 @@ namespace appRTU
             // Row order is the frame order: day, month, two-digit year, hour, minute, second,
             // weekday. With no decimals and no offset, each byte is the value itself, e.g. minute
             // 45 gives "00101101".
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Day.ToString()), 0000, 000, dtValues));// Colocar a data
+            dtValues.Rows.Add(cm.DoValuesRow08(dAgora.Day, 0, 0, dtValues));// Colocar a data
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Month.ToString()), 0000, 000, dtValues));// Colocar o mês
+            dtValues.Rows.Add(cm.DoValuesRow08(dAgora.Month, 0, 0, dtValues));// Colocar o mês
 
             // 2024 gives "24".
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Year.ToString().Substring(2, 2)), 0000, 000, dtValues));// Colocar o ano
+            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Year.ToString().Substring(2, 2)), 0, 0, dtValues));// Colocar o ano
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Hour.ToString()), 0000, 000, dtValues));// Colocar a hora
+            dtValues.Rows.Add(cm.DoValuesRow08(dAgora.Hour, 0, 0, dtValues));// Colocar a hora
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Minute.ToString()), 0000, 000, dtValues));// Colocar o minuto
+            dtValues.Rows.Add(cm.DoValuesRow08(dAgora.Minute, 0, 0, dtValues));// Colocar o minuto
 
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dAgora.Second.ToString()), 0000, 000, dtValues));// Colocar o segundo
+            dtValues.Rows.Add(cm.DoValuesRow08(dAgora.Second, 0, 0, dtValues));// Colocar o segundo
 
             // Formatted with pt-BR explicitly so the key matches whatever the UI culture is.
-            dtValues.Rows.Add(cm.DoValuesRow08(Convert.ToDecimal(dicDayOfWeek[String.Format(new CultureInfo("pt-BR"), "{0:ddd}", dAgora)].ToString()), 0000, 000, dtValues));// Colocar o dia da semana
+            dtValues.Rows.Add(cm.DoValuesRow08(dicDayOfWeek[String.Format(new CultureInfo("pt-BR"), "{0:ddd}", dAgora)], 0, 0, dtValues));// Colocar o dia da semana
 
         }
 

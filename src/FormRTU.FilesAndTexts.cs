@@ -315,7 +315,7 @@ namespace appRTU
                 sSoftwareVersion = listDataToRead04[9];
                 iNumeroSerie = Convert.ToInt32(listDataToRead04[4]);
 
-                lblCodigoProduto.Text = listDataToRead04[5].ToString();
+                lblCodigoProduto.Text = listDataToRead04[5];
 
                 iRetornoOk = 1;
             }

@@ -31,7 +31,7 @@ namespace appRTU
 
                 //If the number of ports changed or if it comes from the connection button, restart process.
                 if (iNrPorts != SerialPort.GetPortNames().Length ||
-                   (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name.ToString() == "btnRX")
+                   (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name == "btnRX")
                     )
                 {
                     iNrPorts = SerialPort.GetPortNames().Length;
@@ -80,7 +80,7 @@ namespace appRTU
                             dicPortID.Remove(listSerialPortsToBeRemoved[iIndex]);
                     }
 
-                    if (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name.ToString() == "btnRX")
+                    if (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name == "btnRX")
                     {
 
                     }
@@ -357,7 +357,7 @@ namespace appRTU
 
             // The ID is the table's row count plus one. The row is not added here, so the caller
             // must add it to dt before the next call for the IDs to advance.
-            dr[0] = Convert.ToInt16(dt.Rows.Count) + 1;
+            dr[0] = dt.Rows.Count + 1;
             dr[1] = dValue.ToString();//Show on screen
             dr[2] = iPlus1000;
             dr[3] = iDecimalPlaces;
@@ -439,8 +439,8 @@ namespace appRTU
 
             // If neither radio button is checked, the port type is printed as empty.
             string sWhichSerial = "";
-            if (Convert.ToBoolean(rdbSE_SRL_Serial.Checked)) sWhichSerial = "Serial";
-            if (Convert.ToBoolean(rdbSE_SRL_Ethernet.Checked)) sWhichSerial = "Ethernet";
+            if (rdbSE_SRL_Serial.Checked) sWhichSerial = "Serial";
+            if (rdbSE_SRL_Ethernet.Checked) sWhichSerial = "Ethernet";
             dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("TipoPorta"), sWhichSerial);
 
             string sAuxiliar;
@@ -449,20 +449,20 @@ namespace appRTU
                 sAuxiliar = "";
                 // Indexes 0 to 7 map to automatic and then to rising baud rates. Any other index
                 // prints an empty speed.
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) sAuxiliar = this.mTR("Automatico");
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) sAuxiliar = "2400 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) sAuxiliar = "4800 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) sAuxiliar = "9600 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) sAuxiliar = "19200 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) sAuxiliar = "38400 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) sAuxiliar = "57600 bps";
-                if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) sAuxiliar = "115200 bps";
+                if (cmbVCS.SelectedIndex == 0) sAuxiliar = this.mTR("Automatico");
+                if (cmbVCS.SelectedIndex == 1) sAuxiliar = "2400 bps";
+                if (cmbVCS.SelectedIndex == 2) sAuxiliar = "4800 bps";
+                if (cmbVCS.SelectedIndex == 3) sAuxiliar = "9600 bps";
+                if (cmbVCS.SelectedIndex == 4) sAuxiliar = "19200 bps";
+                if (cmbVCS.SelectedIndex == 5) sAuxiliar = "38400 bps";
+                if (cmbVCS.SelectedIndex == 6) sAuxiliar = "57600 bps";
+                if (cmbVCS.SelectedIndex == 7) sAuxiliar = "115200 bps";
                 dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("VelocidadeComunicacaoSerial"), sAuxiliar);
 
                 sAuxiliar = "";
-                if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) sAuxiliar = this.mTR("Nenhuma");
-                if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) sAuxiliar = this.mTR("Par");
-                if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) sAuxiliar = this.mTR("Impar");
+                if (cmbParidade.SelectedIndex == 0) sAuxiliar = this.mTR("Nenhuma");
+                if (cmbParidade.SelectedIndex == 1) sAuxiliar = this.mTR("Par");
+                if (cmbParidade.SelectedIndex == 2) sAuxiliar = this.mTR("Impar");
                 dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("ParidadeProtocoloComunicacao"), sAuxiliar);
                 dt.Rows.Add(iRow++, "", " ", "", "");
             }
@@ -496,11 +496,11 @@ namespace appRTU
             dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("EnderecoDispositivo"), nudERS.Value.ToString());
 
             // Any state other than DNP checked is reported as MODBUS.
-            dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("ProtocoloComunicacao"), (Convert.ToBoolean(rdbDNP.Checked)) ? "DNP3.0" : "MODBUS");
+            dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("ProtocoloComunicacao"), rdbDNP.Checked ? "DNP3.0" : "MODBUS");
 
             sAuxiliar = "";
-            if (Convert.ToBoolean(rdbPCG_1.Checked)) sAuxiliar = this.mTR("Habilitada");
-            if (Convert.ToBoolean(rdbPCG_0.Checked)) sAuxiliar = this.mTR("Desabilitada");
+            if (rdbPCG_1.Checked) sAuxiliar = this.mTR("Habilitada");
+            if (rdbPCG_0.Checked) sAuxiliar = this.mTR("Desabilitada");
             dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("ProtecaoContraGravacaoPelaRS485"), sAuxiliar);
             dt.Rows.Add(iRow++, "", " ", " - " + this.mTR("LembreteSenha"), txtPassword.Text);
 
@@ -513,7 +513,7 @@ namespace appRTU
         {
             // The search covers nested controls and takes the first match. It throws if no control
             // carries the name stored for iWhatButton.
-            Button WhatButton = this.Controls.Find(dicMenuOfButton[iWhatButton].ToString(), true)[0] as Button;
+            Button WhatButton = this.Controls.Find(dicMenuOfButton[iWhatButton], true)[0] as Button;
 
             WhatButton.Size = new Size(180, 40);
             WhatButton.Image = Properties.Resources.ButtonBackground;
@@ -543,7 +543,7 @@ namespace appRTU
                         pbxButtonSideBottomFix.Location = new Point(pButton.Location.X - 1, pButton.Location.Y + 40);
                         // The last two characters of the name are read as the button number, so
                         // "btnPage01" gives 1. Names must end in two digits.
-                        iWhatButton = Convert.ToInt16(pButton.Name.ToString().Substring(c.Name.Length - 2, 2));
+                        iWhatButton = Convert.ToInt16(pButton.Name.Substring(c.Name.Length - 2, 2));
                     }
                     if (c.BackColor == Color.FromArgb(255, 226, 228, 233))
                     {

@@ -33,7 +33,7 @@ namespace appRTU
             Cursor.Current = Cursors.WaitCursor;
             // Only the RX toolbar button sets command 2 and opens the link. A zero result from
             // makeConnectionTX aborts before any report is written.
-            if (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name.ToString() == "btnRX")
+            if (sender.GetType() == typeof(ToolStripButton) && ((ToolStripButton)sender).Name == "btnRX")
             {
                 iComando = 2;
                 iLineBytesForExtraction = 1;
@@ -41,7 +41,7 @@ namespace appRTU
                     return;
             }
 
-            if (sender.GetType() == typeof(ToolStripMenuItem) && ((ToolStripMenuItem)sender).Name.ToString() == "miFileOpen")
+            if (sender.GetType() == typeof(ToolStripMenuItem) && ((ToolStripMenuItem)sender).Name == "miFileOpen")
             {
                 // A file-loaded data set must have 152 as the first element of listDataToRead04,
                 // otherwise it is rejected before anything is written or filled.

@@ -318,7 +318,7 @@ namespace appRTU
 
             int k = 3;
             for (; k < buffer[2] + 3; k++)
-                inumber.Add((int)buffer[k]);
+                inumber.Add(buffer[k]);
 
             if (iNLines == 1)
             {

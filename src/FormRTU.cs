@@ -254,10 +254,10 @@ namespace appRTU
             // Maps a count of decimal places to the factor that scales a raw integer. For example,
             // raw 1234 with 2 places gives 1234 × 0.01 = 12.34. Only 0 to 3 places are defined, so
             // a larger count has no entry.
-            dicCasasDecimais.Add(0, Convert.ToDecimal(1));
-            dicCasasDecimais.Add(1, Convert.ToDecimal(0.1));
-            dicCasasDecimais.Add(2, Convert.ToDecimal(0.01));
-            dicCasasDecimais.Add(3, Convert.ToDecimal(0.001));
+            dicCasasDecimais.Add(0, 1m);
+            dicCasasDecimais.Add(1, 0.1m);
+            dicCasasDecimais.Add(2, 0.01m);
+            dicCasasDecimais.Add(3, 0.001m);
 
             // Maps the menu position to the button name, 1 to 9. iWhatButton holds the current
             // position, starting at 1 (digital inputs).
