@@ -1971,7 +1971,7 @@ namespace appRTU
             this.pnlSetupRS485.Controls.Add(this.lblSettingRS485);
             this.pnlSetupRS485.Name = "pnlSetupRS485";
             this.pnlSetupRS485.TabStop = true;
-            this.pnlSetupRS485.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.pnlSetupRS485.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // gpbSRL
             // 
@@ -1984,7 +1984,7 @@ namespace appRTU
             this.gpbSRL.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbSRL.Name = "gpbSRL";
             this.gpbSRL.TabStop = false;
-            this.gpbSRL.Enter += new System.EventHandler(this.gpbSerial_Enter);
+            this.gpbSRL.Enter += new System.EventHandler(this.gpbSRL_Enter);
             // 
             // lblVCS
             // 
@@ -2001,7 +2001,7 @@ namespace appRTU
             resources.ApplyResources(this.lblPDD, "lblPDD");
             this.lblPDD.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblPDD.Name = "lblPDD";
-            this.lblPDD.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.lblPDD.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // cmbParidade
             // 
@@ -2490,7 +2490,7 @@ namespace appRTU
             this.gpbPCP.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbPCP.Name = "gpbPCP";
             this.gpbPCP.TabStop = false;
-            this.gpbPCP.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbPCP.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // lblPCP
             // 
@@ -2499,7 +2499,7 @@ namespace appRTU
             resources.ApplyResources(this.lblPCP, "lblPCP");
             this.lblPCP.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblPCP.Name = "lblPCP";
-            this.lblPCP.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.lblPCP.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // panel1
             // 
@@ -2541,7 +2541,7 @@ namespace appRTU
             this.gpbPTC.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbPTC.Name = "gpbPTC";
             this.gpbPTC.TabStop = false;
-            this.gpbPTC.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbPTC.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pbxPTC
             // 
@@ -2558,7 +2558,7 @@ namespace appRTU
             resources.ApplyResources(this.lblPTC, "lblPTC");
             this.lblPTC.ForeColor = System.Drawing.Color.Black;
             this.lblPTC.Name = "lblPTC";
-            this.lblPTC.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.lblPTC.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // panel19
             // 
@@ -2596,7 +2596,7 @@ namespace appRTU
             this.gpbVCS.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbVCS.Name = "gpbVCS";
             this.gpbVCS.TabStop = false;
-            this.gpbVCS.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbVCS.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pbxVCS
             // 
@@ -2624,7 +2624,7 @@ namespace appRTU
             this.gpbPDD.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbPDD.Name = "gpbPDD";
             this.gpbPDD.TabStop = false;
-            this.gpbPDD.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbPDD.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pbxPDD
             // 
@@ -2643,7 +2643,7 @@ namespace appRTU
             this.gpbERS.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbERS.Name = "gpbERS";
             this.gpbERS.TabStop = false;
-            this.gpbERS.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbERS.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pbxERS
             // 
@@ -2660,7 +2660,7 @@ namespace appRTU
             resources.ApplyResources(this.lblERS, "lblERS");
             this.lblERS.ForeColor = System.Drawing.SystemColors.WindowText;
             this.lblERS.Name = "lblERS";
-            this.lblERS.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.lblERS.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // nudERS
             // 
@@ -2679,7 +2679,7 @@ namespace appRTU
             0,
             0});
             this.nudERS.ValueChanged += new System.EventHandler(this.nudERS_ValueChanged);
-            this.nudERS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudOEDn1_MouseClick);
+            this.nudERS.MouseClick += new System.Windows.Forms.MouseEventHandler(this.nudERS_MouseClick);
             // 
             // lblERSOff
             // 
@@ -2697,7 +2697,7 @@ namespace appRTU
             this.gpbPSS.ForeColor = System.Drawing.Color.DarkRed;
             this.gpbPSS.Name = "gpbPSS";
             this.gpbPSS.TabStop = false;
-            this.gpbPSS.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.gpbPSS.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // lblPSS
             // 
@@ -2712,7 +2712,7 @@ namespace appRTU
             this.txtPassword.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             resources.ApplyResources(this.txtPassword, "txtPassword");
             this.txtPassword.Name = "txtPassword";
-            this.txtPassword.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.txtPassword.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pbxPSS
             // 
@@ -2727,7 +2727,7 @@ namespace appRTU
             resources.ApplyResources(this.lblSettingRS485, "lblSettingRS485");
             this.lblSettingRS485.ForeColor = System.Drawing.SystemColors.Window;
             this.lblSettingRS485.Name = "lblSettingRS485";
-            this.lblSettingRS485.MouseHover += new System.EventHandler(this.gpbOED_MouseHover);
+            this.lblSettingRS485.MouseHover += new System.EventHandler(this.pnlSetupRS485_MouseHover);
             // 
             // pnlStatus
             // 

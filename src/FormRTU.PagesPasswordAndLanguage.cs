@@ -424,10 +424,9 @@ namespace appRTU
                             }
                         }
 
-                        int w;
-                        w = cm.VerificaPacote(buffer, 210, bytes);
+                        int iPacoteValido = cm.VerificaPacote(buffer, 210, bytes);
 
-                        if (w == 1)
+                        if (iPacoteValido == 1)
                         {
                             // Extrair os dados:
                             List<string> lstExtracaoDosDados = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(buffer, 1);
@@ -658,10 +657,9 @@ namespace appRTU
                             }
                         }
 
-                        int w;
-                        w = cm.VerificaPacote(buffer, 210, iBytes);
+                        int iPacoteValido = cm.VerificaPacote(buffer, 210, iBytes);
 
-                        if (w == 1)
+                        if (iPacoteValido == 1)
                         {
                             if (iComando == 104)
                             {
@@ -707,7 +705,7 @@ namespace appRTU
                                 break;
                             }
                         }
-                        else if ((w != 1) && (iBytes != 0))
+                        else if ((iPacoteValido != 1) && (iBytes != 0))
                         {
                             sMsg = mTR("NenhumSucesso");
                             MessageBox.Show(sMsg, mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);

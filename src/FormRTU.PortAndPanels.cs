@@ -196,7 +196,7 @@ namespace appRTU
         //Connecciones between PC and Datalogger
         private int makeConnectionTX()
         {
-            int TemonovoStatusDeRetorno = 0;
+            int iStatusDeRetorno = 0;
             mySerialPort.PortName = sPort;
             int bPassword = 0;
             try
@@ -222,7 +222,7 @@ namespace appRTU
                             // If the buffer size cannot be read, the port is closed and the current
                             // status is returned at once.
                             if (mySerialPort.IsOpen) mySerialPort.Close();
-                            return TemonovoStatusDeRetorno;
+                            return iStatusDeRetorno;
                         }
 
                         //define um array com o tamanho da quantidade de bytes recebida.
@@ -244,8 +244,8 @@ namespace appRTU
                         // Only a packet that passes this check is used. Whatever the result, the
                         // break below ends the attempts unless a continue moves on to the next
                         // command.
-                        int ivres = cm.VerificaPacote(bBytesReceived, 210, iBytesToRead);
-                        if (ivres == 1)
+                        int iPacoteValido = cm.VerificaPacote(bBytesReceived, 210, iBytesToRead);
+                        if (iPacoteValido == 1)
                         {
                             if (iComando == 0)
                             {
@@ -264,7 +264,7 @@ namespace appRTU
                                     // Status 1 is returned only for the device number checked
                                     // above. A valid identity packet from any other device leaves
                                     // the status at 0.
-                                    TemonovoStatusDeRetorno = 1;
+                                    iStatusDeRetorno = 1;
                                     break;
                                 }
                             }
@@ -280,44 +280,44 @@ namespace appRTU
                                 // extracts 1 byte per line.
                                 if (iComando == 21) iLineBytesForExtraction = 2;
                                 if (iComando == 22) iLineBytesForExtraction = 1;
-                                List<string> listBytesExtracatedInStr = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(bBytesReceived, iLineBytesForExtraction);
+                                List<string> listBytesExtractedInStr = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(bBytesReceived, iLineBytesForExtraction);
 
-                                if (iComando == 2 && listBytesExtracatedInStr.Count != 0)
+                                if (iComando == 2 && listBytesExtractedInStr.Count != 0)
                                 {
                                     listDataToRead01.Clear();
 
-                                    foreach (string sItem in listBytesExtracatedInStr) listDataToRead01.Add(sItem);
+                                    foreach (string sItem in listBytesExtractedInStr) listDataToRead01.Add(sItem);
                                     bVerifyPack[0] = true;
                                     iCounterForRetryEvent = 0;
                                     iComando = 21;
                                     continue;
                                 }
 
-                                if (iComando == 21 && listBytesExtracatedInStr.Count != 0)
+                                if (iComando == 21 && listBytesExtractedInStr.Count != 0)
                                 {
                                     listDataToRead02.Clear();
-                                    foreach (string sItem in listBytesExtracatedInStr) listDataToRead02.Add(sItem);
+                                    foreach (string sItem in listBytesExtractedInStr) listDataToRead02.Add(sItem);
                                     bVerifyPack[1] = true;
                                     iCounterForRetryEvent = 0;
                                     iComando = 22;
                                     continue;
                                 }
 
-                                if (iComando == 22 && listBytesExtracatedInStr.Count != 0)
+                                if (iComando == 22 && listBytesExtractedInStr.Count != 0)
                                 {
                                     listDataToRead03.Clear();
-                                    foreach (string sItem in listBytesExtracatedInStr) listDataToRead03.Add(sItem);
+                                    foreach (string sItem in listBytesExtractedInStr) listDataToRead03.Add(sItem);
                                     bVerifyPack[2] = true;
                                     bVerifyPack[3] = true;
                                 }
 
                                 //Frees up all data and extraction flag options.
                                 bBytesReceived = new byte[0];
-                                listBytesExtracatedInStr.Clear();
+                                listBytesExtractedInStr.Clear();
 
                                 // Status 22 requires all four flags, so any reply that is missing
                                 // or empty in the chain leaves the result at 0.
-                                if (bVerifyPack[0] && bVerifyPack[1] && bVerifyPack[2] && bVerifyPack[3]) TemonovoStatusDeRetorno = 22;
+                                if (bVerifyPack[0] && bVerifyPack[1] && bVerifyPack[2] && bVerifyPack[3]) iStatusDeRetorno = 22;
                             }
                         }
                         // The loop ends after the first request that got an answer, whatever its
@@ -334,7 +334,7 @@ namespace appRTU
             {
                 if (mySerialPort.IsOpen) mySerialPort.Close();
             }
-            return TemonovoStatusDeRetorno;
+            return iStatusDeRetorno;
         }
 
         //TX Button

@@ -362,7 +362,7 @@ namespace appRTU
             return slFrameStreaming;
         }
 
-        private void gpbOED_MouseHover(object sender, EventArgs e)
+        private void pnlSetupRS485_MouseHover(object sender, EventArgs e)
         {
             // Fix "deselected checked rdb" bug
             pbxTotalScreenDVR.Focus();
@@ -446,7 +446,7 @@ namespace appRTU
                 rdbSE_SRL_Ethernet_MouseClick(sender, e);
             }
         }
-        private void gpbSerial_Enter(object sender, EventArgs e)
+        private void gpbSRL_Enter(object sender, EventArgs e)
         {
 
         }
@@ -610,7 +610,7 @@ namespace appRTU
             nud.Select(0, 10);
         }
 
-        private void nudOEDn1_MouseClick(object sender, MouseEventArgs e)
+        private void nudERS_MouseClick(object sender, MouseEventArgs e)
         {
             makeSelectionAllNud(sender);
         }
