@@ -459,8 +459,8 @@ namespace appRTU
             return drNewRow;
         }
 
-        public SoundPlayer spSucess = new SoundPlayer(appRTU.Properties.Resources.Windows_Exclamation);
-        public SoundPlayer spWidowsError = new SoundPlayer(appRTU.Properties.Resources.Windows_Error);
+        public SoundPlayer spSuccess = new SoundPlayer(appRTU.Properties.Resources.Windows_Exclamation);
+        public SoundPlayer spWindowsError = new SoundPlayer(appRTU.Properties.Resources.Windows_Error);
 
         #region Comando de troca de DongleID
         /// <summary>

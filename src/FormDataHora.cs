@@ -97,7 +97,7 @@ namespace appRTU
                     {
                         if (cm.IComando == 99)
                         {
-                            cm.spSucess.Play();
+                            cm.spSuccess.Play();
                             string mensagem = ClassLanguages.RetornaMensagem("TransmissaoSucesso");
                             MessageBox.Show(mensagem, ClassLanguages.RetornaMensagem("Informacao"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                             break;

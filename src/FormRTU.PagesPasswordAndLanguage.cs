@@ -441,7 +441,7 @@ namespace appRTU
                                 if (mySerialPort.IsOpen) mySerialPort.Close();
                                 buffer = new byte[] { };
                                 lstExtracaoDosDados.Clear();
-                                spSucess.Play();
+                                spSuccess.Play();
                                 string sM = mTR("TransmissaoSucesso");
                                 MessageBox.Show("     " + sM, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 break;

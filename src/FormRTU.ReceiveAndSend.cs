@@ -17,7 +17,7 @@ namespace appRTU
             // The wait cursor is reset before the modal error so the user is not left with a busy
             // pointer.
             Cursor.Current = Cursors.Default;
-            spWidowsError.Play();
+            spWindowsError.Play();
             sMsg = "     " + mTR("NaoEhPossivelContinuar") + "\n\n";
             sMsg = sMsg + "     " + mTR("OArquivoDadosEhIncompativel") + "\n\n";
             sMsg = sMsg + "     " + mTR("ProcureSuporteTecnico") + "\n";
@@ -270,7 +270,7 @@ namespace appRTU
                 // suppressed when the sender's text is "File".
                 if (sender.ToString() != "File")
                 {
-                    spSucess.Play();
+                    spSuccess.Play();
                     sMsg = mTR("TransmissaoSucessoRecebida");
                     MessageBox.Show("     " + sMsg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -301,7 +301,7 @@ namespace appRTU
             frm.IPasswordSize = 4;
             frm.ShowDialog();
             if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
-                spSucess.Play();
+                spSuccess.Play();
             else
                 return;
             
@@ -439,7 +439,7 @@ namespace appRTU
                 // message.
                 if (bVerifyPack[0] && bVerifyPack[1] && bVerifyPack[2])
                 {
-                    spSucess.Play();
+                    spSuccess.Play();
                     string sMsg = mTR("TransmissaoSucesso");
                     MessageBox.Show(sMsg, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }

@@ -578,7 +578,7 @@ namespace appRTU
                         {
                             if (iComando == 106 || iComando == 108)
                             {
-                                spSucess.Play();
+                                spSuccess.Play();
                                 String sMensagemTxOkSuccess = mTR("TransmissaoSucesso");
                                 MessageBox.Show(sMensagemTxOkSuccess, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 tsbStatusRun_Click(null, null);

@@ -120,8 +120,8 @@ namespace appRTU
         private Dictionary<int, string> dicMenuOfButton = new Dictionary<int, string>();
         private int iWhatButton = 0;
 
-        public SoundPlayer spSucess = new SoundPlayer(Properties.Resources.Windows_Exclamation);
-        public SoundPlayer spWidowsError = new SoundPlayer(Properties.Resources.Windows_Error);
+        public SoundPlayer spSuccess = new SoundPlayer(Properties.Resources.Windows_Exclamation);
+        public SoundPlayer spWindowsError = new SoundPlayer(Properties.Resources.Windows_Error);
 
         /// <summary>
         /// Vetor que armazena os bytes que serão enviados para o CFK.
@@ -249,7 +249,7 @@ namespace appRTU
             // shows as read on the panel but is treated as "1.0" from here on.
             if (sSoftwareVersion == "0" || sSoftwareVersion == null) sSoftwareVersion = "1.0";
 
-            spSucess.Play();
+            spSuccess.Play();
 
             // Maps a count of decimal places to the factor that scales a raw integer. For example,
             // raw 1234 with 2 places gives 1234 × 0.01 = 12.34. Only 0 to 3 places are defined, so
