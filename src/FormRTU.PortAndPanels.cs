@@ -187,10 +187,10 @@ namespace appRTU
         /// </summary>
         private void ResetVariavel()
         {
-            // Each bit is held as the text "0" or "1" and uniByte is emptied, so the next byte is
+            // Each bit is held as the text "0" or "1" and sUniByte is emptied, so the next byte is
             // built from a clean start.
             b07 = "0"; b06 = "0"; b05 = "0"; b04 = "0"; b03 = "0"; b02 = "0"; b01 = "0"; b00 = "0";
-            uniByte = string.Empty;
+            sUniByte = string.Empty;
         }
 
         //Connecciones between PC and Datalogger

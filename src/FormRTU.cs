@@ -93,8 +93,6 @@ namespace appRTU
         private string b01 = "0";
         private string b00 = "0";
 
-        private string uniByte = "0";
-
         /// <summary>
         /// Key is a position in the vector; keys can exceed 255, unlike a single byte index.
         /// </summary>
