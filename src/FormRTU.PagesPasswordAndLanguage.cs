@@ -376,8 +376,8 @@ namespace appRTU
                     byteTX[1] = iComando;
                     byteTX[2] = 3;
                     byteTX[3] = iEquipamento;
-                    // The low byte goes out before the high byte; the reply at line 402 is rebuilt
-                    // in the same order, item 2 as the high byte and item 1 as the low byte.
+                    // The low byte goes out before the high byte; the reply below is rebuilt in
+                    // the same order, item 2 as the high byte and item 1 as the low byte.
                     byteTX[4] = i2;
                     byteTX[5] = i1;
                     // The check byte covers the first six bytes only, so any field added before it

@@ -367,7 +367,7 @@ namespace appRTU
             return dr;
         }
 
-        //TX Button
+        //Print
         private DataTable GetParameterization_Portugues_Espanhol_Ingles()
         {
             DataTable dt = new DataTable();
@@ -508,7 +508,7 @@ namespace appRTU
             return dt;
         }
 
-        //TX Button
+        //Page buttons
         private void doResetColor()
         {
             // The search covers nested controls and takes the first match. It throws if no control
