@@ -663,8 +663,6 @@ namespace appRTU
                         {
                             if (iComando == 104)
                             {
-                                string sCodigoModeloEquip = string.Empty;
-
                                 txtResult.Text = "";
                                 txtResult.Text += (mTR("IdentificacaoEquipamento") + " ").PadRight(100, '=') + Environment.NewLine;
                                 txtResult.Text += (" - " + mTR("ModeloEquipamento") + " ").PadRight(70, '.') + ": RTU - " + mTR("Remota") + Environment.NewLine;
