@@ -4,7 +4,8 @@
 #    system console here, and the program's port scan must never open it);
 #  - with the modem-line preload (device/modemlines.c, built here with gcc), so that Mono can open
 #    the unit stand-in's pseudo-terminal;
-#  - under Xvfb when there is no display.
+#  - under Xvfb when there is no display, with -noreset: a server that resets when its first
+#    client leaves refuses the next one while it does.
 # With --unit, the unit stand-in (device/rtu_device.py) plays the unit on /dev/ttyUSB0 for the
 # command's lifetime, from a copy of device/rtu_device.json kept in $RTU_STATE (default
 # /tmp/rtu_device_state.json).
@@ -30,7 +31,7 @@ if [ "$1" = "--unit" ]; then
     for i in $(seq 50); do [ -e /dev/ttyUSB0 ] && break; sleep 0.1; done
 fi
 if [ -z "$DISPLAY" ]; then
-    xvfb-run -a -s "-screen 0 1400x900x24" "$@"
+    xvfb-run -a -s "-screen 0 1400x900x24 -noreset" "$@"
 else
     "$@"
 fi
