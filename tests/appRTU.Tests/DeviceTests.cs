@@ -110,8 +110,8 @@ namespace appRTU.Tests
                 Assert.StartsWith("[993,1010,", State(unit, "pack01"));
                 Assert.EndsWith(",3333,502]", State(unit, "pack02"));
                 Assert.StartsWith("[99,0,4,", State(unit, "pack03"));
-                Ui.Do(() => { });   // the send handler closes its report after the message
-                Assert.Contains("     993", File.ReadAllText(app.Report("RTUTxView.txt")));
+                // The send handler closes its report only after the message is answered.
+                Ui.WaitFor(() => { try { return File.ReadAllText(app.Report("RTUTxView.txt")).Contains("     993"); } catch (IOException) { return false; } }, "the send report");
             }
         }
 
